@@ -22,7 +22,7 @@ internal static class Program {
             MinimizeBox = true
         };
 
-        var img = new TextBox {
+        var textBox = new TextBox {
             Dock = DockStyle.Fill,
             ReadOnly = true,
             Multiline = true,
@@ -32,7 +32,7 @@ internal static class Program {
             BorderStyle = BorderStyle.FixedSingle
         };
 
-        form.Controls.Add(img);
+        form.Controls.Add(textBox);
         Application.Run(form);
     }
 }
